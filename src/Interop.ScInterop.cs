@@ -421,4 +421,55 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+
+    /// <summary>
+    /// The window starter's interface, with the members, order and DispIds of WindowStarterIIClass.
+    /// The sources hold no IID for it, so its Guid is this library's own.
+    /// </summary>
+    [ComImport, Guid("46E94A91-329A-4709-A0FC-995E11855D82"), TypeLibType((short) 0x10d0)]
+    public interface _WindowStarterII
+    {
+        [DispId(0x60010006), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowCreate([In] bool yes);
+        [DispId(0x60010007), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowShow([In] bool yes);
+        [DispId(0x60010008), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowProperty([In] bool yes);
+        [DispId(0x60010009), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowPlacementDeserialize([In] bool yes);
+        [DispId(0x6001000a), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringSupport([In] bool yes);
+        [DispId(0x6001000b), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringDeserialize([In] bool yes);
+        [DispId(0x6001000c), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringInstance([In] bool yes);
+        [DispId(0x6001000d), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringLink([In] bool yes);
+        [DispId(0x6001000e), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingSupport([In] bool yes);
+        [DispId(0x6001000f), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingDeserialize([In] bool yes);
+        [DispId(0x60010010), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingInstance([In] bool yes);
+        [DispId(0x60010011), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingLink([In] bool yes);
+        [DispId(0x60010012), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ParentChild([In] bool yes);
+        [DispId(0x60010013), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ChildParent([In] bool yes);
+    }
 }
