@@ -31,7 +31,7 @@ static uint32_t class_count;
 static ClassFactory *find_class(const GUID *clsid)
 {
     for (uint32_t i = class_count; i-- > 0;)
-        if (classes[i].factory && memcmp(&classes[i].clsid, clsid, sizeof(GUID)) == 0)
+        if (memcmp(&classes[i].clsid, clsid, sizeof(GUID)) == 0)
             return classes[i].factory;
     return NULL;
 }
