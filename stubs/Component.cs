@@ -12,36 +12,37 @@ namespace ScInterop.StandIn
     public static class Component
     {
         // The coclasses' CLSIDs, copied from their Guid attributes in src/; the last three are
-        // this stand-in's own, for the objects it hands out that have no coclass.
-        static readonly Dictionary<string, Func<object>> classes = new Dictionary<string, Func<object>>
+        // this stand-in's own, on the classes below, for the objects it hands out that have no
+        // coclass.
+        static readonly Dictionary<Guid, Func<object>> classes = new Dictionary<Guid, Func<object>>
         {
-            { "457271FB-17F4-4E8C-8056-F66F409B6A11", () => new Bar02Client() },
-            { "22A839E7-DFC4-41DF-AA0F-556F76F1CCB6", () => new Bar02TbrAction01Control01() },
-            { "B5D087B4-470D-480C-9ADA-E990DC311F80", () => new Bar02TbrAction01Handler01() },
-            { "CB0EE13B-D219-4686-A2EF-A02BD2FC6974", () => new Bar02TbrButton01Control01() },
-            { "59C014B8-5BE3-4ADB-8E03-7920A47AF422", () => new Bar02TbrButton01Handler01() },
-            { "7ED26206-E971-41E3-ADC0-C637FF1BEA5B", () => new Bar02TbrCulture01Control01() },
-            { "05E205E3-DAC8-459E-BA99-219453BBBA82", () => new Bar02TbrCulture01Handler01() },
-            { "B6F27909-0690-40C7-A2A4-A0C25C3C3165", () => new Bar02TbrFact01Control01() },
-            { "F3159958-DEEB-4C78-AC07-F8E50A10D93C", () => new Bar02TbrFact01Handler01() },
-            { "CC0DAA63-C604-4EC5-AD85-9D422511C5D3", () => new Bar02TbrFilter01Control01() },
-            { "AAEEC865-F4AB-4F4C-8BC7-E9C9CE31F148", () => new Bar02TbrFilter01Handler01() },
-            { "0699051F-9491-4470-B463-8EFF246121A5", () => new Bar02TbrFind01Control01() },
-            { "3206FA86-5494-4791-BFBA-F9F638E815B4", () => new Bar02TbrFind01Handler01() },
-            { "D7F488D3-68E5-41B2-9AD5-B717AEE52810", () => new Bar02TbrMessage01Control01() },
-            { "DD174FD6-0AF5-4165-9721-229158C32122", () => new Bar02TbrMessage01Handler01() },
-            { "20F90C65-2428-497D-94C1-9D2A2B9A5747", () => new Bar02TbrOlap01Control01() },
-            { "6A2F4438-0DE1-430D-B3B5-CD6995097CD6", () => new Bar02TbrOlap01Handler01() },
-            { "A78ED453-E40F-4F14-890D-D9E6BB80118D", () => new Bar02TbrPage01Control01() },
-            { "806ABEC9-96F0-4538-8E4E-A714F2D0EB1D", () => new Bar02TbrPage01Handler01() },
-            { "4F6F4765-FD57-4DC7-9968-C7392C263D08", () => new Bar02TbrSearch01Control01() },
-            { "9639518D-065D-4F2D-A85F-7A1CB5866D48", () => new Bar02TbrSearch01Handler01() },
-            { "47917842-9258-44FB-84B9-00FCE8695371", () => new Bar02TbrZoom01Control01() },
-            { "7AAC722E-C8B1-4FAF-95DE-CF6DBC650D6D", () => new Bar02TbrZoom01Handler01() },
-            { "3D55001B-F9CA-465C-94D6-0F6B16EC269C", () => new WindowStarter() },
-            { "85A1076A-9115-4FFC-A32B-27A45670BF6B", () => new AddressBookController() },
-            { "54A32CC7-3132-49BD-A618-69F62470B467", () => new AppNfyIcoDnInVb() },
-            { "3A755DD5-85D1-41ED-8013-A8F27F723550", () => new Assistant03Controller() }
+            { new Guid("457271FB-17F4-4E8C-8056-F66F409B6A11"), () => new Bar02Client() },
+            { new Guid("22A839E7-DFC4-41DF-AA0F-556F76F1CCB6"), () => new Bar02TbrAction01Control01() },
+            { new Guid("B5D087B4-470D-480C-9ADA-E990DC311F80"), () => new Bar02TbrAction01Handler01() },
+            { new Guid("CB0EE13B-D219-4686-A2EF-A02BD2FC6974"), () => new Bar02TbrButton01Control01() },
+            { new Guid("59C014B8-5BE3-4ADB-8E03-7920A47AF422"), () => new Bar02TbrButton01Handler01() },
+            { new Guid("7ED26206-E971-41E3-ADC0-C637FF1BEA5B"), () => new Bar02TbrCulture01Control01() },
+            { new Guid("05E205E3-DAC8-459E-BA99-219453BBBA82"), () => new Bar02TbrCulture01Handler01() },
+            { new Guid("B6F27909-0690-40C7-A2A4-A0C25C3C3165"), () => new Bar02TbrFact01Control01() },
+            { new Guid("F3159958-DEEB-4C78-AC07-F8E50A10D93C"), () => new Bar02TbrFact01Handler01() },
+            { new Guid("CC0DAA63-C604-4EC5-AD85-9D422511C5D3"), () => new Bar02TbrFilter01Control01() },
+            { new Guid("AAEEC865-F4AB-4F4C-8BC7-E9C9CE31F148"), () => new Bar02TbrFilter01Handler01() },
+            { new Guid("0699051F-9491-4470-B463-8EFF246121A5"), () => new Bar02TbrFind01Control01() },
+            { new Guid("3206FA86-5494-4791-BFBA-F9F638E815B4"), () => new Bar02TbrFind01Handler01() },
+            { new Guid("D7F488D3-68E5-41B2-9AD5-B717AEE52810"), () => new Bar02TbrMessage01Control01() },
+            { new Guid("DD174FD6-0AF5-4165-9721-229158C32122"), () => new Bar02TbrMessage01Handler01() },
+            { new Guid("20F90C65-2428-497D-94C1-9D2A2B9A5747"), () => new Bar02TbrOlap01Control01() },
+            { new Guid("6A2F4438-0DE1-430D-B3B5-CD6995097CD6"), () => new Bar02TbrOlap01Handler01() },
+            { new Guid("A78ED453-E40F-4F14-890D-D9E6BB80118D"), () => new Bar02TbrPage01Control01() },
+            { new Guid("806ABEC9-96F0-4538-8E4E-A714F2D0EB1D"), () => new Bar02TbrPage01Handler01() },
+            { new Guid("4F6F4765-FD57-4DC7-9968-C7392C263D08"), () => new Bar02TbrSearch01Control01() },
+            { new Guid("9639518D-065D-4F2D-A85F-7A1CB5866D48"), () => new Bar02TbrSearch01Handler01() },
+            { new Guid("47917842-9258-44FB-84B9-00FCE8695371"), () => new Bar02TbrZoom01Control01() },
+            { new Guid("7AAC722E-C8B1-4FAF-95DE-CF6DBC650D6D"), () => new Bar02TbrZoom01Handler01() },
+            { new Guid("3D55001B-F9CA-465C-94D6-0F6B16EC269C"), () => new WindowStarter() },
+            { typeof(HandedAddressBookController).GUID, () => new AddressBookController() },
+            { typeof(HandedAppNfyIcoDnInVb).GUID, () => new AppNfyIcoDnInVb() },
+            { typeof(HandedAssistant03Controller).GUID, () => new Assistant03Controller() }
         };
 
         static bool registered;
@@ -58,7 +59,7 @@ namespace ScInterop.StandIn
                     return;
                 foreach (var entry in classes)
                 {
-                    var clsid = new Guid(entry.Key);
+                    var clsid = entry.Key;
                     Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, new ClassObject(entry.Value), 1, 1, out _));
                 }
                 registered = true;
