@@ -181,9 +181,9 @@ namespace ScInterop
     }
 
     /// <summary>
-    /// TypeLibType 0x10d0 combines FDispatchable (0x1000), FNonExtensible (0x80), FOleAutomation
-    /// (0x40) and FHidden (0x10). These types are called through IDispatch, and the DispId picks
-    /// the member.
+    /// TypeLibType 0x10d0 combines FDispatchable (0x1000), FNonExtensible (0x80), FDual (0x40)
+    /// and FHidden (0x10). These types are called through their vtable, and through IDispatch,
+    /// where the DispId picks the member.
     /// </summary>
     [ComImport, Guid("9DED2ADE-72B2-4CEE-A136-6A9F8BE01075"), TypeLibType((short) 0x10d0)]
     public interface _AddressBookControllerII
@@ -223,90 +223,90 @@ namespace ScInterop
     }
 
     /// <summary>
-    /// Each toolbar has a HandlerStart and DataStart pair with consecutive DispIds, from 0x6001002d
-    /// to 0x60010042. Together these make 22 members, 11 toolbars with 2 each. The component
-    /// numbers these members starting at 0x2d, so new members must continue after 0x60010042.
+    /// Each toolbar has a HandlerStart and DataStart pair with consecutive DispIds, from 0x6003002d
+    /// to 0x60030042. Together these make 22 members, 11 toolbars with 2 each. The component
+    /// numbers these members starting at 0x2d, so new members must continue after 0x60030042.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10d0), Guid("1F089F27-D209-490B-B688-8CBE5825F486")]
     public interface _Bar02ClientII
     {
-        [DispId(0x6001002d), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002d), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarOlap01HandlerStart([In] bool yes);
-        [DispId(0x6001002e), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002e), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarOlap01DataStart([In] bool yes);
-        [DispId(0x6001002f), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002f), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarPage01HandlerStart([In] bool yes);
-        [DispId(0x60010030), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030030), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarPage01DataStart([In] bool yes);
-        [DispId(0x60010031), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030031), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFind01HandlerStart([In] bool yes);
-        [DispId(0x60010032), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030032), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFind01DataStart([In] bool yes);
-        [DispId(0x60010033), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030033), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarCulture01HandlerStart([In] bool yes);
-        [DispId(0x60010034), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030034), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarCulture01DataStart([In] bool yes);
-        [DispId(0x60010035), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarZoom01HandlerStart([In] bool yes);
-        [DispId(0x60010036), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030036), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarZoom01DataStart([In] bool yes);
-        [DispId(0x60010037), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030037), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarMessage01HandlerStart([In] bool yes);
-        [DispId(0x60010038), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030038), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarMessage01DataStart([In] bool yes);
-        [DispId(0x60010039), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030039), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFact01HandlerStart([In] bool yes);
-        [DispId(0x6001003a), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003a), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFact01DataStart([In] bool yes);
-        [DispId(0x6001003b), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003b), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarButton01HandlerStart([In] bool yes);
-        [DispId(0x6001003c), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003c), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarButton01DataStart([In] bool yes);
-        [DispId(0x6001003d), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003d), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarAction01HandlerStart([In] bool yes);
-        [DispId(0x6001003e), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003e), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarAction01DataStart([In] bool yes);
-        [DispId(0x6001003f), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003f), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarSearch01HandlerStart([In] bool yes);
-        [DispId(0x60010040), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030040), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarSearch01DataStart([In] bool yes);
-        [DispId(0x60010041), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030041), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFilter01HandlerStart([In] bool yes);
-        [DispId(0x60010042), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030042), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFilter01DataStart([In] bool yes);
     }
 
     /// <summary>
-    /// The Control01II interfaces each declare a single ViewControlRefresh at DispId 0x60010000.
+    /// The Control01II interfaces each declare a single ViewControlRefresh at DispId 0x60030000.
     /// They are still separate COM interfaces with distinct Guids, so a cast must use the one that
     /// matches the object.
     /// </summary>
     [ComImport, Guid("EF945C01-728F-4BF7-AED2-F597F2CD4F11"), TypeLibType((short) 0x10d0)]
     public interface _Bar02TbrAction01Control01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
@@ -318,19 +318,19 @@ namespace ScInterop
     [ComImport, Guid("1024C8FB-712B-4C01-A8F4-A861902B3316"), TypeLibType((short) 0x10d0)]
     public interface _Bar02TbrAction01Handler01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdBeg([In] int FunctionId);
-        [DispId(0x60010001), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdEnd([In] int FunctionId);
-        [DispId(0x60010002), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarDummy01ClickHandler();
-        [DispId(0x60010003), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarShowSwitchClickHandler();
-        [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFloatSwitchClickHandler();
     }
@@ -338,43 +338,43 @@ namespace ScInterop
     [ComImport, Guid("02C8196D-220C-443C-B6B3-5C9DE7B21B3F"), TypeLibType((short) 0x10d0)]
     public interface _Bar02TbrButton01Control01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
 
     /// <summary>
     /// The first five members match those of _Bar02TbrAction01Handler01II by DispId and signature.
-    /// The button-specific handlers follow from 0x60010005 to 0x60010008.
+    /// The button-specific handlers follow from 0x60030005 to 0x60030008.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10d0), Guid("5819D15C-999B-4010-A494-BEFB627ED42F")]
     public interface _Bar02TbrButton01Handler01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdBeg([In] int FunctionId);
-        [DispId(0x60010001), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdEnd([In] int FunctionId);
-        [DispId(0x60010002), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarDummy01ClickHandler();
-        [DispId(0x60010003), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarShowSwitchClickHandler();
-        [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFloatSwitchClickHandler();
-        [DispId(0x60010005), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ButtonOkClickHandler();
-        [DispId(0x60010006), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ButtonApplyClickHandler();
-        [DispId(0x60010007), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ButtonCancelClickHandler();
-        [DispId(0x60010008), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ButtonCloseClickHandler();
     }
@@ -382,34 +382,34 @@ namespace ScInterop
     [ComImport, Guid("C704EDED-1988-4144-92EE-5AB1E4BF668E"), TypeLibType((short) 0x10d0)]
     public interface _Bar02TbrCulture01Control01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
 
     /// <summary>
-    /// This interface shares the five common handler members at DispIds 0x60010000 to 0x60010004.
-    /// CultureApplyClickHandler, at 0x60010005, is the only member specific to the culture toolbar.
+    /// This interface shares the five common handler members at DispIds 0x60030000 to 0x60030004.
+    /// CultureApplyClickHandler, at 0x60030005, is the only member specific to the culture toolbar.
     /// </summary>
     [ComImport, Guid("470AB3DA-4373-4310-93B2-DAA569EA66F2"), TypeLibType((short) 0x10d0)]
     public interface _Bar02TbrCulture01Handler01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdBeg([In] int FunctionId);
-        [DispId(0x60010001), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdEnd([In] int FunctionId);
-        [DispId(0x60010002), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarDummy01ClickHandler();
-        [DispId(0x60010003), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarShowSwitchClickHandler();
-        [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFloatSwitchClickHandler();
-        [DispId(0x60010005), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object CultureApplyClickHandler();
     }
@@ -417,7 +417,7 @@ namespace ScInterop
     [ComImport, TypeLibType((short) 0x10d0), Guid("93720ACB-5C86-4C75-A2C9-5F3D8362E868")]
     public interface _Bar02TbrFact01Control01II
     {
-        [DispId(0x60010000), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }

@@ -15,7 +15,7 @@ namespace ScInterop
     public interface _Bar02TbrFact01Handler01II
     {
         /// <summary>
-        /// The DispIds run up by one from 1610809344 (0x60040000) in declaration order. Moving,
+        /// The DispIds run up by one from 1610809344 (0x60030000) in declaration order. Moving,
         /// adding or removing a method shifts every later vtable slot and breaks late-bound calls
         /// by id.
         /// </summary>
