@@ -185,7 +185,7 @@ namespace ScInterop
     /// and FHidden (0x10). These types are called through their vtable, and through IDispatch,
     /// where the DispId picks the member.
     /// </summary>
-    [ComImport, Guid("9DED2ADE-72B2-4CEE-A136-6A9F8BE01075"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("9DED2ADE-72B2-4CEE-A136-6A9F8BE01075"), TypeLibType(0x10d0)]
     public interface _AddressBookControllerII
     {
         [DispId(0x60010003), MethodImpl(MethodImplOptions.InternalCall)]
@@ -193,7 +193,7 @@ namespace ScInterop
         object DialogRun();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("5177552F-9278-4890-B84B-37D5E169F658")]
+    [ComImport, TypeLibType(0x10d0), Guid("5177552F-9278-4890-B84B-37D5E169F658")]
     public interface _AppNfyIcoDnInVbII
     {
         /// <summary>
@@ -204,7 +204,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object CommandExitApplicationPost([In] bool enableUserInteraction);
     }
-    [ComImport, Guid("AA9CEDA0-BFAC-4614-800B-EA36D31C4215"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("AA9CEDA0-BFAC-4614-800B-EA36D31C4215"), TypeLibType(0x10d0)]
     public interface _Assistant03ControllerII
     {
         [DispId(0x60010002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -227,7 +227,7 @@ namespace ScInterop
     /// to 0x60030042. Together these make 22 members, 11 toolbars with 2 each. The component
     /// numbers these members starting at 0x2d, so new members must continue after 0x60030042.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("1F089F27-D209-490B-B688-8CBE5825F486")]
+    [ComImport, TypeLibType(0x10d0), Guid("1F089F27-D209-490B-B688-8CBE5825F486")]
     public interface _Bar02ClientII
     {
         [DispId(0x6003002d), MethodImpl(MethodImplOptions.InternalCall)]
@@ -303,7 +303,7 @@ namespace ScInterop
     /// They are still separate COM interfaces with distinct Guids, so a cast must use the one that
     /// matches the object.
     /// </summary>
-    [ComImport, Guid("EF945C01-728F-4BF7-AED2-F597F2CD4F11"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("EF945C01-728F-4BF7-AED2-F597F2CD4F11"), TypeLibType(0x10d0)]
     public interface _Bar02TbrAction01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -315,7 +315,7 @@ namespace ScInterop
     /// FunctionByIdBeg and FunctionByIdEnd both take a FunctionId. The names suggest a begin/end
     /// pair for the same id, but the declarations do not say whether that pairing is enforced.
     /// </summary>
-    [ComImport, Guid("1024C8FB-712B-4C01-A8F4-A861902B3316"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("1024C8FB-712B-4C01-A8F4-A861902B3316"), TypeLibType(0x10d0)]
     public interface _Bar02TbrAction01Handler01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -335,7 +335,7 @@ namespace ScInterop
         object ToolbarFloatSwitchClickHandler();
     }
 
-    [ComImport, Guid("02C8196D-220C-443C-B6B3-5C9DE7B21B3F"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("02C8196D-220C-443C-B6B3-5C9DE7B21B3F"), TypeLibType(0x10d0)]
     public interface _Bar02TbrButton01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -347,7 +347,7 @@ namespace ScInterop
     /// The first five members match those of _Bar02TbrAction01Handler01II by DispId and signature.
     /// The button-specific handlers follow from 0x60030005 to 0x60030008.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("5819D15C-999B-4010-A494-BEFB627ED42F")]
+    [ComImport, TypeLibType(0x10d0), Guid("5819D15C-999B-4010-A494-BEFB627ED42F")]
     public interface _Bar02TbrButton01Handler01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -379,7 +379,7 @@ namespace ScInterop
         object ButtonCloseClickHandler();
     }
 
-    [ComImport, Guid("C704EDED-1988-4144-92EE-5AB1E4BF668E"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("C704EDED-1988-4144-92EE-5AB1E4BF668E"), TypeLibType(0x10d0)]
     public interface _Bar02TbrCulture01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -391,7 +391,7 @@ namespace ScInterop
     /// This interface shares the five common handler members at DispIds 0x60030000 to 0x60030004.
     /// CultureApplyClickHandler, at 0x60030005, is the only member specific to the culture toolbar.
     /// </summary>
-    [ComImport, Guid("470AB3DA-4373-4310-93B2-DAA569EA66F2"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("470AB3DA-4373-4310-93B2-DAA569EA66F2"), TypeLibType(0x10d0)]
     public interface _Bar02TbrCulture01Handler01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -414,7 +414,7 @@ namespace ScInterop
         object CultureApplyClickHandler();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("93720ACB-5C86-4C75-A2C9-5F3D8362E868")]
+    [ComImport, TypeLibType(0x10d0), Guid("93720ACB-5C86-4C75-A2C9-5F3D8362E868")]
     public interface _Bar02TbrFact01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -426,7 +426,7 @@ namespace ScInterop
     /// The window starter's interface, with the members, order and DispIds of WindowStarterIIClass.
     /// The sources hold no IID for it, so its Guid is this library's own.
     /// </summary>
-    [ComImport, Guid("46E94A91-329A-4709-A0FC-995E11855D82"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("46E94A91-329A-4709-A0FC-995E11855D82"), TypeLibType(0x10d0)]
     public interface _WindowStarterII
     {
         [DispId(0x60010006), MethodImpl(MethodImplOptions.InternalCall)]
